@@ -1,0 +1,198 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Notes.Tests
+{
+    //Each test drives a shown Notes.Main through its menu items, as a user would.
+    public class MainTests : IDisposable
+    {
+        private readonly Main Notes = new Main();
+
+        public MainTests()
+        {
+            Notes.Show();
+        }
+
+        public void Dispose()
+        {
+            Notes.Dispose();
+        }
+
+        //Runs action while a timer presses the default button of the modal dialog it opens (a message box, the print dialog).
+        private static void Accepting(Action action)
+        {
+            using (Timer Timer = new Timer { Interval = 200 })
+            {
+                Timer.Tick += (sender, e) =>
+                {
+                    Form Modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (Modal == null)
+                        return;
+                    Timer.Stop();
+                    Modal.AcceptButton.PerformClick();
+                };
+                Timer.Start();
+                action();
+            }
+        }
+
+        [Fact]
+        public void NewAndCloseClearTheText()
+        {
+            foreach (ToolStripItem Item in new ToolStripItem[] { Notes.NewButton, Notes.CloseButton, Notes.ToolStripClose })
+            {
+                Notes.TextArea.Text = "some text";
+                Item.PerformClick();
+                Assert.Equal("", Notes.TextArea.Text);
+            }
+        }
+
+        [Fact]
+        public void WeekDayAndMonthAppendTheirName()
+        {
+            Notes.TextArea.Text = "Today is";
+            Notes.WednesdayButton.PerformClick();
+            Notes.MarchButton.PerformClick();
+            Assert.Equal("Today is Wednesday March", Notes.TextArea.Text);
+        }
+
+        [Fact]
+        public void DateAndTimeAppendTheClockAndTheirCaptionsFollowIt()
+        {
+            string Date = DateTime.Today.ToShortDateString();
+            Notes.Time2.PerformClick();
+            Assert.Equal(Date, Notes.TextArea.Text);
+            Notes.TextArea.Clear();
+            Notes.Time3.PerformClick();
+            Assert.StartsWith(Date + " ", Notes.TextArea.Text);
+            Notes.TextArea.Clear();
+            Notes.Time1.PerformClick();
+            Assert.Matches(@"\d{1,2}:\d{2}:\d{2}", Notes.TextArea.Text);
+
+            DateTime Until = DateTime.Now.AddSeconds(3);
+            while (Notes.Time1.Text == "Time1" && DateTime.Now < Until)
+                Application.DoEvents();
+            Assert.Matches(@"\d{1,2}:\d{2}:\d{2}", Notes.Time1.Text);
+            Assert.Equal(Date, Notes.Time2.Text);
+            Assert.StartsWith(Date + " ", Notes.Time3.Text);
+        }
+
+        [Fact]
+        public void TextToBinaryThenBinaryToTextGivesTheTextBack()
+        {
+            Notes.TextArea.Text = "Hi!";
+            Notes.TextToBinary.PerformClick();
+            Assert.Equal("01001000 01101001 00100001", Notes.TextArea.Text);
+            Notes.BinaryToText.PerformClick();
+            Assert.Equal("Hi!", Notes.TextArea.Text);
+        }
+
+        [Fact]
+        public void EncryptThenDecryptWithTheSamePasswordGivesTheTextBackAndBackShowsTheEditor()
+        {
+            Notes.TextArea.Text = "Meet me at noon.";
+            Notes.Encrypt.PerformClick();
+            Assert.True(Notes.TextBoxX2.Visible);
+            Assert.False(Notes.TextArea.Visible);
+            Assert.Equal("Meet me at noon.", Notes.TextBoxX2.Text);
+
+            Notes.TextBoxX1.Text = "secret";
+            Notes.ButtonX1.PerformClick();
+            string Encrypted = Notes.TextBoxX3.Text;
+            Assert.NotEqual("Meet me at noon.", Encrypted);
+            Notes.TextBoxX2.Text = Encrypted;
+            Notes.ButtonX2.PerformClick();
+            Assert.Equal("Meet me at noon.", Notes.TextBoxX3.Text);
+
+            Notes.Button3.PerformClick();
+            Assert.True(Notes.TextArea.Visible);
+            Assert.False(Notes.TextBoxX2.Visible);
+            Assert.Equal("", Notes.TextBoxX3.Text);
+        }
+
+        [Fact]
+        public void CutCopyPasteAndSelectAll()
+        {
+            Notes.TextArea.Text = "abc";
+            Notes.SelectAll.PerformClick();
+            Assert.Equal("abc", Notes.TextArea.SelectedText);
+            Notes.Cut.PerformClick();
+            Assert.Equal("", Notes.TextArea.Text);
+            //Mono's RichTextBox ends pasted rich text with a paragraph end.
+            Notes.Paste.PerformClick();
+            Assert.Equal("abc", Notes.TextArea.Text.TrimEnd('\n'));
+
+            Notes.SelectAll.PerformClick();
+            Notes.Copy.PerformClick();
+            Notes.TextArea.Select(3, 0);
+            Notes.Paste.PerformClick();
+            Assert.Equal("abcabc", Notes.TextArea.Text.TrimEnd('\n'));
+        }
+
+        [Fact]
+        public void TheStatusStripCountsTheLines()
+        {
+            Notes.TextArea.Text = "one\ntwo\nthree";
+            Assert.Equal("Lines: 3", Notes.ToolStripStatusLabel1.Text);
+            Notes.NewButton.PerformClick();
+            Assert.Equal("Lines: 0", Notes.ToolStripStatusLabel1.Text);
+        }
+
+        [Fact]
+        public void AboutContactAndEmailOpenAndOpenAgainOnceClosed()
+        {
+            Notes.AboutButton.PerformClick();
+            About About = My.MyProject.Forms.About;
+            Assert.True(About.Visible);
+            Assert.Contains("Notes", About.Label1.Text);
+            About.OKButton.PerformClick();
+            Assert.True(About.IsDisposed);
+            Notes.AboutButton.PerformClick();
+            Assert.NotSame(About, My.MyProject.Forms.About);
+            Assert.True(My.MyProject.Forms.About.Visible);
+            My.MyProject.Forms.About.Close();
+
+            Notes.ContactUs.PerformClick();
+            Contact Contact = My.MyProject.Forms.Contact;
+            Assert.True(Contact.Visible);
+            Assert.Equal("notes@localhost", Contact.ToTextBox.Text);
+            Assert.True(Contact.ToTextBox.ReadOnly);
+            Contact.Close();
+
+            Notes.SendAEmailToolStripMenuItem.PerformClick();
+            Assert.True(My.MyProject.Forms.Email.Visible);
+            Assert.Equal("", My.MyProject.Forms.Email.ToTextBox.Text);
+            My.MyProject.Forms.Email.Close();
+        }
+
+        //Needs the mail server that ./run starts on localhost:8025, which stores what it receives in $NOTES_MAILDIR.
+        [Fact]
+        public void EmailSendsThroughTheMailServerAndAnEmptyToSendsNothing()
+        {
+            DirectoryInfo Received = new DirectoryInfo(Path.Combine(Environment.GetEnvironmentVariable("NOTES_MAILDIR"), "new"));
+            int Before = Received.GetFiles().Length;
+            Notes.SendAEmailToolStripMenuItem.PerformClick();
+            Email Email = My.MyProject.Forms.Email;
+            string Subject = "Hello " + Guid.NewGuid();
+            Email.SubjectTextBox.Text = Subject;
+            Email.MessageTextBox.Text = "First line\r\nSecond line";
+            Accepting(Email.SendButton.PerformClick);
+            Assert.Equal(Before, Received.GetFiles().Length);
+            Assert.True(Email.Visible);
+            Assert.Equal("First line\r\nSecond line", Email.MessageTextBox.Text);
+
+            Email.ToTextBox.Text = "someone@localhost";
+            Accepting(Email.SendButton.PerformClick);
+            Assert.True(Email.IsDisposed);
+            string Message = File.ReadAllText(Received.GetFiles().OrderBy(f => f.LastWriteTimeUtc).Last().FullName);
+            Assert.Contains("To: someone@localhost", Message);
+            Assert.Contains("Subject: " + Subject, Message);
+            Assert.Matches(@"First line\r?\nSecond line", Message);
+        }
+    }
+}
