@@ -898,7 +898,18 @@ namespace Notes
             [DebuggerNonUserCode()]
             set
             {
+                EventHandler value_Click = ExitButton_Click;
+                if (_ExitButton != null)
+                {
+                    _ExitButton.Click -= value_Click;
+                }
+
                 _ExitButton = value;
+                if (_ExitButton != null)
+                {
+                    _ExitButton.Click += value_Click;
+                }
+
             }
         }
         private ToolStripMenuItem _ExitButton;
@@ -2424,7 +2435,18 @@ namespace Notes
             [DebuggerNonUserCode()]
             set
             {
+                MouseEventHandler value_MouseClick = TextBoxX3_MouseClick;
+                if (_TextBoxX3 != null)
+                {
+                    _TextBoxX3.MouseClick -= value_MouseClick;
+                }
+
                 _TextBoxX3 = value;
+                if (_TextBoxX3 != null)
+                {
+                    _TextBoxX3.MouseClick += value_MouseClick;
+                }
+
             }
         }
         private TextBox _TextBoxX3;
@@ -2616,7 +2638,8 @@ namespace Notes
         {
             //This is a basic print file script.
 
-            PrintDialog1.ShowDialog();
+            if (PrintDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                PrintDocument1.Print();
         }
 
         private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -2624,6 +2647,13 @@ namespace Notes
             //this is part of the print button click.
             //Dont change this.
             e.Graphics.DrawString(TextArea.Text, TextArea.Font, System.Drawing.Brushes.Black, 100, 100);
+        }
+
+        private void ExitButton_Click(object sender, System.EventArgs e)
+        {
+            //This closes the window and so ends the program.
+
+            Close();
         }
 
         private void SendAEmailToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -1,7 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -39,6 +42,31 @@ namespace Notes.Tests
                 Timer.Start();
                 action();
             }
+        }
+
+        [Fact]
+        public void TheProgramStartsWithTheNotesWindowAndFileExitEndsIt()
+        {
+            Main Started = null;
+            bool Shown = false, Exited = false;
+            using (Timer Timer = new Timer { Interval = 200 })
+            {
+                Timer.Tick += (sender, e) =>
+                {
+                    Timer.Stop();
+                    Started = Application.OpenForms.OfType<Main>().First(f => f != Notes);
+                    Shown = Started.Visible;
+                    Started.ExitButton.PerformClick();
+                    Exited = Started.IsDisposed;
+                    if (!Exited)
+                        Started.Close();
+                };
+                Timer.Start();
+                typeof(Main).Assembly.EntryPoint.Invoke(null, null);
+            }
+            Assert.True(Shown);
+            Assert.Equal("Notes", Started.Text);
+            Assert.True(Exited);
         }
 
         [Fact]
@@ -109,6 +137,12 @@ namespace Notes.Tests
             Notes.ButtonX2.PerformClick();
             Assert.Equal("Meet me at noon.", Notes.TextBoxX3.Text);
 
+            Clipboard.SetText("before");
+            Notes.TextBoxX3.SelectAll();
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Notes.TextBoxX3, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Assert.Equal("Meet me at noon.", Clipboard.GetText());
+
             Notes.Button3.PerformClick();
             Assert.True(Notes.TextArea.Visible);
             Assert.False(Notes.TextBoxX2.Visible);
@@ -168,6 +202,29 @@ namespace Notes.Tests
             Assert.True(My.MyProject.Forms.Email.Visible);
             Assert.Equal("", My.MyProject.Forms.Email.ToTextBox.Text);
             My.MyProject.Forms.Email.Close();
+        }
+
+        //Needs the printer that ./run sets up: CUPS's default printer PDF, which writes a PDF into ~/PDF.
+        [Fact]
+        public void PrintPrintsTheTextOnceTheDialogIsAccepted()
+        {
+            string Printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Notes.TextArea.Text = "Printed by Notes " + DateTime.Now.Ticks;
+            Accepting(Notes.PrintButton.PerformClick);
+
+            string Text = null;
+            for (DateTime Until = DateTime.Now.AddSeconds(60); Text != Notes.TextArea.Text && DateTime.Now < Until; Thread.Sleep(500))
+            {
+                string Pdf = Directory.Exists(Printed) ? Directory.GetFiles(Printed, "*.pdf").OrderBy(File.GetLastWriteTimeUtc).LastOrDefault() : null;
+                if (Pdf == null)
+                    continue;
+                using (Process PdfToText = Process.Start(new ProcessStartInfo("pdftotext", "\"" + Pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                {
+                    Text = PdfToText.StandardOutput.ReadToEnd().Trim();
+                    PdfToText.WaitForExit();
+                }
+            }
+            Assert.Equal(Notes.TextArea.Text, Text);
         }
 
         //Needs the mail server that ./run starts on localhost:8025, which stores what it receives in $NOTES_MAILDIR.
