@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
@@ -26,23 +28,32 @@ namespace Notes.Tests
             Notes.Dispose();
         }
 
-        //Runs action while a timer presses the default button of the modal dialog it opens (a message box, the print dialog).
-        private static void Accepting(Action action)
+        //Runs action while a timer answers the modal dialogs it opens (a message box, the print, file, font and colour dialogs), one after another:
+        //each answer fills one in and closes it, and any dialog more, such as an error, is closed.
+        private static void Answering(Action action, params Action<Form>[] answers)
         {
+            int Answered = 0;
+            Form Last = null;
             using (Timer Timer = new Timer { Interval = 200 })
             {
                 Timer.Tick += (sender, e) =>
                 {
-                    Form Modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    Form Modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != Last);
                     if (Modal == null)
                         return;
-                    Timer.Stop();
-                    Modal.AcceptButton.PerformClick();
+                    Last = Modal;
+                    //An answer runs after the tick, so that the timer reaches a dialog that it opens in turn.
+                    if (Answered < answers.Length)
+                        Modal.BeginInvoke(answers[Answered++], Modal);
+                    else
+                        Modal.Close();
                 };
                 Timer.Start();
                 action();
             }
         }
+
+        private static readonly Action<Form> Accept = f => f.AcceptButton.PerformClick();
 
         [Fact]
         public void TheProgramStartsWithTheNotesWindowAndFileExitEndsIt()
@@ -139,7 +150,7 @@ namespace Notes.Tests
 
             Clipboard.SetText("before");
             Notes.TextBoxX3.SelectAll();
-            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Notes.TextBoxX3, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             Assert.Equal("Meet me at noon.", Clipboard.GetText());
 
@@ -166,6 +177,61 @@ namespace Notes.Tests
             Notes.TextArea.Select(3, 0);
             Notes.Paste.PerformClick();
             Assert.Equal("abcabc", Notes.TextArea.Text.TrimEnd('\n'));
+        }
+
+        [Fact]
+        public void SaveThenOpenBringsTheTextBack()
+        {
+            foreach (ToolStripItem[] SaveAndOpen in new[] { new ToolStripItem[] { Notes.SaveButton, Notes.OpenButton }, new ToolStripItem[] { Notes.ToolStripSave, Notes.ToolStripOpen } })
+            {
+                string Saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rtf");
+                Action<Form> GiveTheFile = f =>
+                {
+                    f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Saved;
+                    f.AcceptButton.PerformClick();
+                };
+                Notes.TextArea.Text = "Saved by " + SaveAndOpen[0].Name;
+                Answering(SaveAndOpen[0].PerformClick, GiveTheFile);
+                Notes.NewButton.PerformClick();
+                Answering(SaveAndOpen[1].PerformClick, GiveTheFile);
+                File.Delete(Saved);
+                Assert.Equal("Saved by " + SaveAndOpen[0].Name, Notes.TextArea.Text.TrimEnd('\n'));
+            }
+        }
+
+        //Mono's font dialog lists sizes and styles in list boxes; its colour dialog takes a click on a base colour, which holds it in internalcolor.
+        [Fact]
+        public void FontSetsTheFontChosenThenTheColourChosen()
+        {
+            Color Chosen = Color.Empty;
+            Answering(Notes.FontButton.PerformClick, f =>
+            {
+                foreach (ListBox List in f.Controls.OfType<ListBox>())
+                    List.SelectedItem = List.Items.Contains("Bold") ? "Bold" : List.Items.Contains("20") ? "20" : List.SelectedItem;
+                f.AcceptButton.PerformClick();
+            }, f =>
+            {
+                Control Colour = f.Controls.Cast<Control>().First(c => c.GetType().Name == "BaseColorControl").Controls[16];
+                Chosen = (Color)Colour.GetType().GetField("internalcolor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Colour);
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Colour, new object[] { EventArgs.Empty });
+                f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+            Assert.Equal(20, Notes.TextArea.Font.Size);
+            Assert.True(Notes.TextArea.Font.Bold);
+            Assert.NotEqual(Color.Empty, Chosen);
+            Assert.Equal(Chosen.ToArgb(), Notes.TextArea.ForeColor.ToArgb());
+        }
+
+        [Fact]
+        public void CreditsShowsAMessageBox()
+        {
+            Form Shown = null;
+            Answering(Notes.CreditsToolStripMenuItem.PerformClick, f =>
+            {
+                Shown = f;
+                Accept(f);
+            });
+            Assert.Equal("MessageBoxForm", Shown?.GetType().Name);
         }
 
         [Fact]
@@ -210,7 +276,7 @@ namespace Notes.Tests
         {
             string Printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             Notes.TextArea.Text = "Printed by Notes " + DateTime.Now.Ticks;
-            Accepting(Notes.PrintButton.PerformClick);
+            Answering(Notes.PrintButton.PerformClick, Accept);
 
             string Text = null;
             for (DateTime Until = DateTime.Now.AddSeconds(60); Text != Notes.TextArea.Text && DateTime.Now < Until; Thread.Sleep(500))
@@ -238,13 +304,13 @@ namespace Notes.Tests
             string Subject = "Hello " + Guid.NewGuid();
             Email.SubjectTextBox.Text = Subject;
             Email.MessageTextBox.Text = "First line\r\nSecond line";
-            Accepting(Email.SendButton.PerformClick);
+            Answering(Email.SendButton.PerformClick, Accept);
             Assert.Equal(Before, Received.GetFiles().Length);
             Assert.True(Email.Visible);
             Assert.Equal("First line\r\nSecond line", Email.MessageTextBox.Text);
 
             Email.ToTextBox.Text = "someone@localhost";
-            Accepting(Email.SendButton.PerformClick);
+            Answering(Email.SendButton.PerformClick, Accept);
             Assert.True(Email.IsDisposed);
             string Message = File.ReadAllText(Received.GetFiles().OrderBy(f => f.LastWriteTimeUtc).Last().FullName);
             Assert.Contains("To: someone@localhost", Message);
