@@ -2601,10 +2601,11 @@ namespace Notes
                 // show the window as dialog at window
                 if (OpenFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     // read the selected file and display at TextBox
-                    TextArea.LoadFile(OpenFileDialog.FileName);
+                    TextArea.LoadFile(OpenFileDialog.FileName, OpenFileDialog.FilterIndex == 1 ? System.Windows.Forms.RichTextBoxStreamType.PlainText : System.Windows.Forms.RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -2613,7 +2614,7 @@ namespace Notes
             try
             {
                 //This is a basic save file script.
-                //It saves your text as rich text.
+                //It saves your text as plain text with the Text File filter, else as rich text.
                 //You could add more at SaveFileDialog.Filter
 
                 System.Windows.Forms.SaveFileDialog SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
@@ -2627,10 +2628,11 @@ namespace Notes
                 // show the window as dialog at window
                 if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     // save the file from TextBox by add new file name
-                    TextArea.SaveFile(SaveFileDialog.FileName, System.Windows.Forms.RichTextBoxStreamType.RichText);
+                    TextArea.SaveFile(SaveFileDialog.FileName, SaveFileDialog.FilterIndex == 1 ? System.Windows.Forms.RichTextBoxStreamType.PlainText : System.Windows.Forms.RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -2968,6 +2970,8 @@ namespace Notes
             int i;
             int AddThis = GetIntegerFromPassword(TextBoxX1.Text);
             TextBoxX3.Text = "";
+            if (AddThis == 0)
+                return;
             for (i = 1; i <= Strings.Len(TextBoxX2.Text); i++)
             {
                 TextBoxX3.Text = TextBoxX3.Text + Strings.Chr(checked((int)Math.Round(Strings.Asc(Strings.Mid(TextBoxX2.Text, i, 1)) / (double)AddThis * 2.0d * 3.0d * 4.0d * 5.0d * 6.0d)));
@@ -3002,7 +3006,7 @@ namespace Notes
             StringBuilder ms = new StringBuilder();
             string output = null;
             ms = new StringBuilder();
-            foreach (byte c in Encoding.ASCII.GetBytes(TextArea.Text))
+            foreach (byte c in Encoding.UTF8.GetBytes(TextArea.Text))
             {
                 ms.Append(Convert.ToString(c, 2).PadLeft(8, '0'));
                 ms.Append(" ");
@@ -3017,10 +3021,10 @@ namespace Notes
             string source;
             string output = null;
             source = Regex.Replace(TextArea.Text, "[^01]", "");
-            cArray = new byte[(int)Math.Round(source.Length / 8.0d - 1.0d) + 1];
+            cArray = new byte[(int)Math.Floor(source.Length / 8.0d - 1.0d) + 1];
             for (int i = 0, loopTo = unchecked(cArray.Length) - 1; i <= loopTo; i++)
                 cArray[i] = Convert.ToByte(source.Substring(i * 8, 8), 2);
-            output = Encoding.ASCII.GetString(cArray);
+            output = Encoding.UTF8.GetString(cArray);
             TextArea.Text = output;
         }
 
@@ -3068,10 +3072,11 @@ namespace Notes
                 // show the window as dialog at window
                 if (OpenFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     // read the selected file and display at TextBox
-                    TextArea.LoadFile(OpenFileDialog.FileName);
+                    TextArea.LoadFile(OpenFileDialog.FileName, OpenFileDialog.FilterIndex == 1 ? System.Windows.Forms.RichTextBoxStreamType.PlainText : System.Windows.Forms.RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -3080,7 +3085,7 @@ namespace Notes
             try
             {
                 //This is a basic save file script.
-                //It saves your text as rich text.
+                //It saves your text as plain text with the Text File filter, else as rich text.
                 //You could add more at SaveFileDialog.Filter
 
                 System.Windows.Forms.SaveFileDialog SaveFileDialog = new System.Windows.Forms.SaveFileDialog();
@@ -3094,10 +3099,11 @@ namespace Notes
                 // show the window as dialog at window
                 if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     // save the file from TextBox by add new file name
-                    TextArea.SaveFile(SaveFileDialog.FileName, System.Windows.Forms.RichTextBoxStreamType.RichText);
+                    TextArea.SaveFile(SaveFileDialog.FileName, SaveFileDialog.FilterIndex == 1 ? System.Windows.Forms.RichTextBoxStreamType.PlainText : System.Windows.Forms.RichTextBoxStreamType.RichText);
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 

@@ -129,6 +129,11 @@ namespace Notes.Tests
             Assert.Equal("01001000 01101001 00100001", Notes.TextArea.Text);
             Notes.BinaryToText.PerformClick();
             Assert.Equal("Hi!", Notes.TextArea.Text);
+
+            //Digits short of a whole byte at the end are left out.
+            Notes.TextArea.Text = "01001000 01101001 0010";
+            Notes.BinaryToText.PerformClick();
+            Assert.Equal("Hi", Notes.TextArea.Text);
         }
 
         [Fact]
@@ -153,6 +158,11 @@ namespace Notes.Tests
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Notes.TextBoxX3, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             Assert.Equal("Meet me at noon.", Clipboard.GetText());
+
+            //Without a password there is nothing to decrypt with.
+            Notes.TextBoxX1.Text = "";
+            Notes.ButtonX2.PerformClick();
+            Assert.Equal("", Notes.TextBoxX3.Text);
 
             Notes.Button3.PerformClick();
             Assert.True(Notes.TextArea.Visible);
@@ -184,7 +194,7 @@ namespace Notes.Tests
         {
             foreach (ToolStripItem[] SaveAndOpen in new[] { new ToolStripItem[] { Notes.SaveButton, Notes.OpenButton }, new ToolStripItem[] { Notes.ToolStripSave, Notes.ToolStripOpen } })
             {
-                string Saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rtf");
+                string Saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
                 Action<Form> GiveTheFile = f =>
                 {
                     f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Saved;
@@ -196,6 +206,12 @@ namespace Notes.Tests
                 Answering(SaveAndOpen[1].PerformClick, GiveTheFile);
                 File.Delete(Saved);
                 Assert.Equal("Saved by " + SaveAndOpen[0].Name, Notes.TextArea.Text.TrimEnd('\n'));
+
+                //The filter offered first opens a plain text file.
+                File.WriteAllText(Saved, @"Plain text in C:\temp {1}");
+                Answering(SaveAndOpen[1].PerformClick, GiveTheFile);
+                File.Delete(Saved);
+                Assert.Equal(@"Plain text in C:\temp {1}", Notes.TextArea.Text.TrimEnd('\n'));
             }
         }
 
