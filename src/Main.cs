@@ -3003,29 +3003,22 @@ namespace Notes
 
         private void TextToBinary_Click(object sender, System.EventArgs e)
         {
-            StringBuilder ms = new StringBuilder();
-            string output = null;
-            ms = new StringBuilder();
+            StringBuilder binary = new StringBuilder();
             foreach (byte c in Encoding.UTF8.GetBytes(TextArea.Text))
             {
-                ms.Append(Convert.ToString(c, 2).PadLeft(8, '0'));
-                ms.Append(" ");
+                binary.Append(Convert.ToString(c, 2).PadLeft(8, '0'));
+                binary.Append(" ");
             }
-            output = ms.Length > 0 ? ms.ToString().Substring(0, ms.ToString().Length - 1) : "";
-            TextArea.Text = output;
+            TextArea.Text = binary.Length > 0 ? binary.ToString(0, binary.Length - 1) : "";
         }
 
         private void BinaryToText_Click(object sender, System.EventArgs e)
         {
-            byte[] cArray;
-            string source;
-            string output = null;
-            source = Regex.Replace(TextArea.Text, "[^01]", "");
-            cArray = new byte[(int)Math.Floor(source.Length / 8.0d - 1.0d) + 1];
-            for (int i = 0, loopTo = unchecked(cArray.Length) - 1; i <= loopTo; i++)
-                cArray[i] = Convert.ToByte(source.Substring(i * 8, 8), 2);
-            output = Encoding.UTF8.GetString(cArray);
-            TextArea.Text = output;
+            string source = Regex.Replace(TextArea.Text, "[^01]", "");
+            byte[] bytes = new byte[source.Length / 8];
+            for (int i = 0; i < bytes.Length; i++)
+                bytes[i] = Convert.ToByte(source.Substring(i * 8, 8), 2);
+            TextArea.Text = Encoding.UTF8.GetString(bytes);
         }
 
         private void AboutButton_Click(object sender, System.EventArgs e)
