@@ -2967,12 +2967,11 @@ namespace Notes
 
         private void ButtonX2_Click(object sender, System.EventArgs e)
         {
-            int i;
             int AddThis = GetIntegerFromPassword(TextBoxX1.Text);
             TextBoxX3.Text = "";
             if (AddThis == 0)
                 return;
-            for (i = 1; i <= Strings.Len(TextBoxX2.Text); i++)
+            for (int i = 1; i <= Strings.Len(TextBoxX2.Text); i++)
             {
                 TextBoxX3.Text = TextBoxX3.Text + Strings.Chr(checked((int)Math.Round(Strings.Asc(Strings.Mid(TextBoxX2.Text, i, 1)) / (double)AddThis * 2.0d * 3.0d * 4.0d * 5.0d * 6.0d)));
             }
@@ -2980,22 +2979,20 @@ namespace Notes
 
         public int GetIntegerFromPassword(string Password)
         {
-            int GetIntegerFromPassword = default;
-            int i;
-            for (i = 1; i <= Strings.Len(Password); i++)
+            int Sum = 0;
+            for (int i = 1; i <= Strings.Len(Password); i++)
             {
-                GetIntegerFromPassword = checked(GetIntegerFromPassword + Strings.Asc(Strings.Mid(Password, i, 1)));
+                Sum = checked(Sum + Strings.Asc(Strings.Mid(Password, i, 1)));
             }
 
-            return GetIntegerFromPassword;
+            return Sum;
         }
 
         private void ButtonX1_Click(object sender, System.EventArgs e)
         {
-            int i;
             int AddThis = GetIntegerFromPassword(TextBoxX1.Text);
             TextBoxX3.Text = "";
-            for (i = 1; i <= Strings.Len(TextBoxX2.Text); i++)
+            for (int i = 1; i <= Strings.Len(TextBoxX2.Text); i++)
             {
                 TextBoxX3.Text = TextBoxX3.Text + Strings.Chr(checked((int)Math.Round(Strings.Asc(Strings.Mid(TextBoxX2.Text, i, 1))*AddThis/ 2.0d / 3.0d / 4.0d / 5.0d / 6.0d)));
             }
